@@ -817,4 +817,67 @@ namespace AxSystemMonitor {
             }
         }
     }
+    
+    public delegate void DISystemMonitorEvents_OnCounterSelectedEventHandler(object sender, DISystemMonitorEvents_OnCounterSelectedEvent e);
+    
+    public class DISystemMonitorEvents_OnCounterSelectedEvent {
+        public int index;
+        public DISystemMonitorEvents_OnCounterSelectedEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public delegate void DISystemMonitorEvents_OnCounterAddedEventHandler(object sender, DISystemMonitorEvents_OnCounterAddedEvent e);
+    
+    public class DISystemMonitorEvents_OnCounterAddedEvent {
+        public int index;
+        public DISystemMonitorEvents_OnCounterAddedEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public delegate void DISystemMonitorEvents_OnCounterDeletedEventHandler(object sender, DISystemMonitorEvents_OnCounterDeletedEvent e);
+    
+    public class DISystemMonitorEvents_OnCounterDeletedEvent {
+        public int index;
+        public DISystemMonitorEvents_OnCounterDeletedEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public delegate void DISystemMonitorEvents_OnDblClickEventHandler(object sender, DISystemMonitorEvents_OnDblClickEvent e);
+    
+    public class DISystemMonitorEvents_OnDblClickEvent {
+        public int index;
+        public DISystemMonitorEvents_OnDblClickEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class AxSystemMonitorEventMulticaster : SystemMonitor.DISystemMonitorEvents {
+        private AxSystemMonitor parent;
+        public AxSystemMonitorEventMulticaster(AxSystemMonitor parent) {
+            this.parent = parent;
+        }
+        public virtual void OnCounterSelected(int index) {
+            DISystemMonitorEvents_OnCounterSelectedEvent oncounterselectedEvent = new DISystemMonitorEvents_OnCounterSelectedEvent(index);
+            this.parent.RaiseOnOnCounterSelected(this.parent, oncounterselectedEvent);
+        }
+        public virtual void OnCounterAdded(int index) {
+            DISystemMonitorEvents_OnCounterAddedEvent oncounteraddedEvent = new DISystemMonitorEvents_OnCounterAddedEvent(index);
+            this.parent.RaiseOnOnCounterAdded(this.parent, oncounteraddedEvent);
+        }
+        public virtual void OnCounterDeleted(int index) {
+            DISystemMonitorEvents_OnCounterDeletedEvent oncounterdeletedEvent = new DISystemMonitorEvents_OnCounterDeletedEvent(index);
+            this.parent.RaiseOnOnCounterDeleted(this.parent, oncounterdeletedEvent);
+        }
+        public virtual void OnSampleCollected() {
+            System.EventArgs onsamplecollectedEvent = new System.EventArgs();
+            this.parent.RaiseOnOnSampleCollected(this.parent, onsamplecollectedEvent);
+        }
+        public virtual void OnDblClick(int index) {
+            DISystemMonitorEvents_OnDblClickEvent ondblclickEvent = new DISystemMonitorEvents_OnDblClickEvent(index);
+            this.parent.RaiseOnOnDblClick(this.parent, ondblclickEvent);
+        }
+    }
 }

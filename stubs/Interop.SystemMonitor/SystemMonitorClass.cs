@@ -63,7 +63,7 @@ namespace SystemMonitor {
         public void ScaleToFit(bool bSelectedCountersOnly) {
         }
         public void SaveAs(string bstrFileName, SystemMonitor.SysmonFileType eSysmonFileType) {
-            System.IO.File.WriteAllLines(bstrFileName, this.counters.ConvertAll<string>(item => ((SystemMonitorCounterItem)(item)).Path));
+            System.IO.File.WriteAllLines(bstrFileName, this.CounterPaths());
         }
         public void Relog(string bstrFileName, SystemMonitor.SysmonFileType eSysmonFileType, int iFilter) {
             System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
@@ -129,7 +129,7 @@ namespace SystemMonitor {
             this.AddCounters(SystemMonitorClass.clipboard.ToArray());
         }
         public void Copy() {
-            SystemMonitorClass.clipboard = this.counters.ConvertAll<string>(item => ((SystemMonitorCounterItem)(item)).Path);
+            SystemMonitorClass.clipboard = this.CounterPaths();
         }
         public void Reset() {
             this.counters.Clear();
@@ -145,6 +145,9 @@ namespace SystemMonitor {
             if ((this.Sink != null)) {
                 this.Sink.OnDblClick(index);
             }
+        }
+        private System.Collections.Generic.List<string> CounterPaths() {
+            return this.counters.ConvertAll<string>(item => ((SystemMonitorCounterItem)(item)).Path);
         }
         private void AddCounters(string[] paths) {
             SystemMonitor.ICounterItem item;

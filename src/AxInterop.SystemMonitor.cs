@@ -860,24 +860,19 @@ namespace AxSystemMonitor {
             this.parent = parent;
         }
         public virtual void OnCounterSelected(int index) {
-            DISystemMonitorEvents_OnCounterSelectedEvent oncounterselectedEvent = new DISystemMonitorEvents_OnCounterSelectedEvent(index);
-            this.parent.RaiseOnOnCounterSelected(this.parent, oncounterselectedEvent);
+            this.parent.RaiseOnOnCounterSelected(this.parent, new DISystemMonitorEvents_OnCounterSelectedEvent(index));
         }
         public virtual void OnCounterAdded(int index) {
-            DISystemMonitorEvents_OnCounterAddedEvent oncounteraddedEvent = new DISystemMonitorEvents_OnCounterAddedEvent(index);
-            this.parent.RaiseOnOnCounterAdded(this.parent, oncounteraddedEvent);
+            this.parent.RaiseOnOnCounterAdded(this.parent, new DISystemMonitorEvents_OnCounterAddedEvent(index));
         }
         public virtual void OnCounterDeleted(int index) {
-            DISystemMonitorEvents_OnCounterDeletedEvent oncounterdeletedEvent = new DISystemMonitorEvents_OnCounterDeletedEvent(index);
-            this.parent.RaiseOnOnCounterDeleted(this.parent, oncounterdeletedEvent);
+            this.parent.RaiseOnOnCounterDeleted(this.parent, new DISystemMonitorEvents_OnCounterDeletedEvent(index));
         }
         public virtual void OnSampleCollected() {
-            System.EventArgs onsamplecollectedEvent = new System.EventArgs();
-            this.parent.RaiseOnOnSampleCollected(this.parent, onsamplecollectedEvent);
+            this.parent.RaiseOnOnSampleCollected(this.parent, new System.EventArgs());
         }
         public virtual void OnDblClick(int index) {
-            DISystemMonitorEvents_OnDblClickEvent ondblclickEvent = new DISystemMonitorEvents_OnDblClickEvent(index);
-            this.parent.RaiseOnOnDblClick(this.parent, ondblclickEvent);
+            this.parent.RaiseOnOnDblClick(this.parent, new DISystemMonitorEvents_OnDblClickEvent(index));
         }
     }
 }
